@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using GameManager;
+using UnityEngine;
+using Xunit;
+
+public class MenuTests
+{
+    readonly StringWriter output = new StringWriter();
+
+    public MenuTests()
+    {
+        Console.SetOut(output);
+    }
+
+    [Fact]
+    public void PanelsOpenAndBackClosesOneAClickInOrder()
+    {
+        GameObject[] panels = { new GameObject(), new GameObject(), new GameObject() };
+        ScenesBehaviour menu = new ScenesBehaviour { optionsMenu = panels[0], creditsMenu = panels[1], prePlayMenu = panels[2] };
+        Func<bool[]> open = () => Array.ConvertAll(panels, panel => panel.active);
+        menu.OnClickBack();
+        Assert.Equal(new[] { false, true, true }, open());
+        menu.OnClickBack();
+        Assert.Equal(new[] { false, false, true }, open());
+        menu.OnClickBack();
+        menu.OnClickOptions();
+        Assert.Equal(new[] { true, false, false }, open());
+        menu.OnClickCredits();
+        menu.OnClickPrePlay();
+        Assert.Equal(new[] { true, true, true }, open());
+    }
+
+    [Fact]
+    public void ChangeVolumeSetsTheSourcesPresent()
+    {
+        AudioSource source = new AudioSource();
+        GameSettings.ChangeVolume(0.25f);
+        Assert.Equal(0.25f, source.volume);
+        Assert.Equal(1f, new AudioSource().volume);
+    }
+
+    [Fact]
+    public void ChangeResolutionAppliesTheModeAtTheIndex()
+    {
+        GameSettings.ChangeResolution(1);
+        Assert.Equal("Screen 1920x1080 fullscreen True\n", output.ToString());
+        Assert.Throws<IndexOutOfRangeException>(() => GameSettings.ChangeResolution(2));
+    }
+
+    [Fact]
+    public void HandlersAskTheEngine()
+    {
+        ScenesBehaviour menu = new ScenesBehaviour();
+        menu.ResolutionChange();
+        GameSettings.ChangeScene(2);
+        menu.OnClickQuit();
+        GameSettings.CloseGame();
+        Assert.Equal("Screen 1280x1024 fullscreen True\nScene 2 loaded\nQuit\nQuit\n", output.ToString());
+    }
+}
