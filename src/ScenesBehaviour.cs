@@ -15,7 +15,7 @@ public class ScenesBehaviour : MonoBehaviour
 
     public void OnClickStartGame ()
     {
-     
+        SceneManager.LoadScene(1);
     }
 
     public void OnClickOptions()

@@ -56,6 +56,7 @@ public class MenuTests
         GameSettings.ChangeScene(2);
         menu.OnClickQuit();
         GameSettings.CloseGame();
-        Assert.Equal("Screen 1280x1024 fullscreen True\nScene 2 loaded\nQuit\nQuit\n", output.ToString());
+        menu.OnClickStartGame();
+        Assert.Equal("Screen 1280x1024 fullscreen True\nScene 2 loaded\nQuit\nQuit\nScene 1 loaded\n", output.ToString());
     }
 }
