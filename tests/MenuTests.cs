@@ -16,19 +16,18 @@ public class MenuTests
     [Fact]
     public void PanelsOpenAndBackClosesOneAClickInOrder()
     {
-        GameObject[] panels = { new GameObject(), new GameObject(), new GameObject() };
-        ScenesBehaviour menu = new ScenesBehaviour { optionsMenu = panels[0], creditsMenu = panels[1], prePlayMenu = panels[2] };
-        Func<bool[]> open = () => Array.ConvertAll(panels, panel => panel.active);
+        ScenesBehaviour menu = new ScenesBehaviour { optionsMenu = new GameObject(), creditsMenu = new GameObject(), prePlayMenu = new GameObject() };
+        Func<string> open = () => $"{menu.optionsMenu.active} {menu.creditsMenu.active} {menu.prePlayMenu.active}";
         menu.OnClickBack();
-        Assert.Equal(new[] { false, true, true }, open());
+        Assert.Equal("False True True", open());
         menu.OnClickBack();
-        Assert.Equal(new[] { false, false, true }, open());
+        Assert.Equal("False False True", open());
         menu.OnClickBack();
         menu.OnClickOptions();
-        Assert.Equal(new[] { true, false, false }, open());
+        Assert.Equal("True False False", open());
         menu.OnClickCredits();
         menu.OnClickPrePlay();
-        Assert.Equal(new[] { true, true, true }, open());
+        Assert.Equal("True True True", open());
     }
 
     [Fact]
