@@ -32,7 +32,7 @@ namespace GameManager
         public static void ChangeScene(int sceneIndex)
         {
 
-            UnityEngine.SceneManagement.SceneManager.LoadScene(sceneIndex);
+            SceneManager.LoadScene(sceneIndex);
         }
 
         public static void CloseGame()
